@@ -1,0 +1,66 @@
+namespace TorsaRia.RoR2Indexes;
+
+/// <summary>
+/// Implicit byte values in ordinal order, uppercase before lowercase, with None = 0; inserting a
+/// name renumbers every later member.
+/// </summary>
+internal enum SceneNameIndex : byte {
+    None = 0,
+    BulwarksHaunt_GhostWave,
+    FBLScene,
+    PromoRailGunner,
+    PromoVoidSurvivor,
+    ai_test,
+    ancientloft,
+    arena,
+    artifactworld,
+    bazaar,
+    blackbeach,
+    blackbeach2,
+    crystalworld,
+    dampcavesimple,
+    drybasin,
+    eclipseworld,
+    foggyswamp,
+    forgottenhaven,
+    frozenwall,
+    goldshores,
+    golemplains,
+    golemplains2,
+    goolake,
+    infinitetowerworld,
+    intro,
+    itancientloft,
+    itdampcave,
+    itfrozenwall,
+    itgolemplains,
+    itgoolake,
+    itmoon,
+    itskymeadow,
+    limbo,
+    loadingbasic,
+    lobby,
+    logbook,
+    moon,
+    moon2,
+    mysteryspace,
+    outro,
+    rootjungle,
+    satellitescene,
+    shipgraveyard,
+    skymeadow,
+    slumberingsatellite,
+    snowyforest,
+    splash,
+    sulfurpools,
+    testscene,
+    title,
+    voidoutro,
+    voidraid,
+    voidstage,
+    wispgraveyard,
+    /// <summary>
+    /// Equals 54 here; the byte range allows up to 255 members.
+    /// </summary>
+    Count
+}

@@ -1,0 +1,19 @@
+using TorsaRia.Utils;
+using RoR2;
+using RoR2.Skills;
+
+namespace TorsaRia.Tweaks.MonsterTweaks {
+	internal class RoboBallBossTweak : TweakBase<RoboBallBossTweak>, IOnRoR2LoadedBehavior {
+		void IOnRoR2LoadedBehavior.OnRoR2Loaded() {
+			var fireEyeBeamSkillDef = "RoR2/Base/RoboBallBoss/FireEyeBeam.asset".Load<SkillDef>();
+			fireEyeBeamSkillDef.baseRechargeInterval = 3;
+
+			// Speed and acceleration replace the prefab values, while armour is added on top of
+			// them.
+			var armor = "RoR2/Base/RoboBallBoss/RoboBallBossBody.prefab".LoadComponent<CharacterBody>();
+			armor.baseAcceleration = 42;
+			armor.baseMoveSpeed = 14;
+			armor.baseArmor += 20;
+		}
+	}
+}
