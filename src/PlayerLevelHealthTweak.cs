@@ -1,8 +1,6 @@
 using RoR2;
-using RoR2.UI;
 using BepInEx;
 using BepInEx.Configuration;
-using BepInEx.Logging;
 
 namespace TorsaRia
 {

@@ -1,9 +1,7 @@
 using System;
 using RoR2;
-using RoR2.Projectile;
 using UnityEngine;
 using BepInEx.Configuration;
-using RoR2.Navigation;
 
 namespace TorsaRia.Tweaks.MonsterTweaks {
 	class MonsterMiscTweak : TweakBase<MonsterMiscTweak>, IOnModLoadBehavior {
