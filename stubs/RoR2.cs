@@ -10,7 +10,6 @@ namespace RoR2
 {
     public enum DifficultyIndex
     {
-        Invalid = -1,
         Easy,
         Normal,
         Hard,
@@ -22,7 +21,6 @@ namespace RoR2
         Eclipse6,
         Eclipse7,
         Eclipse8,
-        Count,
     }
 
     public class DifficultyDef
@@ -86,7 +84,6 @@ namespace RoR2
 
     public enum TeamIndex
     {
-        None = -1,
         Neutral,
         Player,
         Monster,
@@ -110,10 +107,7 @@ namespace RoR2
         public void GiveItem(ItemDef itemDef, int count = 1) => items[itemDef] = GetItemCount(itemDef) + count;
     }
 
-    public enum BuffIndex
-    {
-        None = -1,
-    }
+    public enum BuffIndex { }
 
     public class BuffDef : ScriptableObject
     {
