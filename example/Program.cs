@@ -6,17 +6,15 @@ using EntityStates.TitanMonster;
 using RoR2;
 using RoR2.Skills;
 using UnityEngine;
-using UnityEngine.AddressableAssets;
+using TorsaRia.Utils;
 using Plugin = TorsaRia.TorsaRia;
 
-CharacterBody Prefab(string address) => Addressables.LoadAssetAsync<GameObject>(address).WaitForCompletion().GetComponent<CharacterBody>();
 string Stats(CharacterBody body) =>
     $"armor {body.baseArmor}, acceleration {body.baseAcceleration}, move speed {body.baseMoveSpeed}, attack speed {body.baseAttackSpeed}, health {body.baseMaxHealth} + {body.levelMaxHealth}/level";
 string Worm(string address)
 {
-    var prefab = Addressables.LoadAssetAsync<GameObject>(address).WaitForCompletion();
-    var positions = prefab.GetComponent<WormBodyPositions2>();
-    var driver = prefab.GetComponent<WormBodyPositionsDriver>();
+    var positions = address.LoadComponent<WormBodyPositions2>();
+    var driver = address.LoadComponent<WormBodyPositionsDriver>();
     return $"follow delay {positions.followDelay}, speed x{positions.speedMultiplier}, meatballs {positions.meatballCount}, breach speed {driver.maxBreachSpeed}, turn speed {driver.maxTurnSpeed}";
 }
 string Monsters()
@@ -25,12 +23,12 @@ string Monsters()
     return string.Join("\n", [
         "  ElectricWorm: " + Worm("RoR2/Base/ElectricWorm/ElectricWormBody.prefab"),
         "  MagmaWorm:    " + Worm("RoR2/Base/MagmaWorm/MagmaWormBody.prefab"),
-        "  RoboBallBoss: " + Stats(Prefab("RoR2/Base/RoboBallBoss/RoboBallBossBody.prefab"))
-            + $", eye beam recharge {Addressables.LoadAssetAsync<SkillDef>("RoR2/Base/RoboBallBoss/FireEyeBeam.asset").WaitForCompletion().baseRechargeInterval}",
-        "  Titan:        " + Stats(Prefab("RoR2/Base/Titan/TitanBody.prefab")),
+        "  RoboBallBoss: " + Stats("RoR2/Base/RoboBallBoss/RoboBallBossBody.prefab".LoadComponent<CharacterBody>())
+            + $", eye beam recharge {"RoR2/Base/RoboBallBoss/FireEyeBeam.asset".Load<SkillDef>().baseRechargeInterval}",
+        "  Titan:        " + Stats("RoR2/Base/Titan/TitanBody.prefab".LoadComponent<CharacterBody>()),
         $"  Titan states: laser {FireMegaLaser.minimumDuration}-{FireMegaLaser.maximumDuration}s, fist {FireFist.entryDuration}+{FireFist.exitDuration}s, "
             + $"rocks damage x{rocks.damageCoefficient}, every {rocks.fireInterval}s, after {rocks.startDelay}s",
-        "  Vagrant:      " + Stats(Prefab("RoR2/Base/Vagrant/VagrantBody.prefab")),
+        "  Vagrant:      " + Stats("RoR2/Base/Vagrant/VagrantBody.prefab".LoadComponent<CharacterBody>()),
     ]);
 }
 var slow = new BuffDef { buffIndex = (BuffIndex)5, isDebuff = true };
