@@ -10,10 +10,10 @@ namespace TorsaRia.Tweaks.MonsterTweaks {
 
 			// Speed and acceleration replace the prefab values, while armour is added on top of
 			// them.
-			var armor = "RoR2/Base/RoboBallBoss/RoboBallBossBody.prefab".LoadComponent<CharacterBody>();
-			armor.baseAcceleration = 42;
-			armor.baseMoveSpeed = 14;
-			armor.baseArmor += 20;
+			var body = "RoR2/Base/RoboBallBoss/RoboBallBossBody.prefab".LoadComponent<CharacterBody>();
+			body.baseAcceleration = 42;
+			body.baseMoveSpeed = 14;
+			body.baseArmor += 20;
 		}
 	}
 }
